@@ -1,5 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
+using System.Collections.Generic;
 using System.Text;
 
 /// <summary>
@@ -89,10 +90,10 @@ public class Scene {
 	/// Runs frames with the buttons held: Jump, Freeze, and Left or Right for the Horizontal axis.
 	/// </summary>
 	public void Run (int frames, params string[] held) {
-		string Held = " " + string.Join (" ", held) + " ";
-		Input.SetButton ("Jump", Held.Contains (" Jump "));
-		Input.SetButton ("Freeze", Held.Contains (" Freeze "));
-		Input.SetAxis ("Horizontal", (Held.Contains (" Right ") ? 1.0f : 0.0f) - (Held.Contains (" Left ") ? 1.0f : 0.0f));
+		List<string> Held = new List<string> (held);
+		Input.SetButton ("Jump", Held.Contains ("Jump"));
+		Input.SetButton ("Freeze", Held.Contains ("Freeze"));
+		Input.SetAxis ("Horizontal", (Held.Contains ("Right") ? 1.0f : 0.0f) - (Held.Contains ("Left") ? 1.0f : 0.0f));
 		for (int I = 0; I < frames; I++) {
 			// Ground contacts, as the physics engine reports them.
 			foreach (BlobbyBubbleScript B in Object.FindObjectsOfType<BlobbyBubbleScript> ()) {
@@ -117,10 +118,12 @@ public class Scene {
 	/// </summary>
 	public void Click (string button) {
 		foreach (Button B in Object.FindObjectsOfType<Button> ()) {
-			HighscoreScript HS = B.transform.parent.parent.GetComponent<HighscoreScript> ();
 			if (B.name.ToLowerInvariant () != button) {
 				continue;
-			} else if (button == "ok") {
+			}
+			// The buttons sit in the panel of the highscore screen.
+			HighscoreScript HS = B.transform.parent.parent.GetComponent<HighscoreScript> ();
+			if (button == "ok") {
 				HS.DisplayHighScore ();
 			} else if (button == "restart") {
 				HS.RestartGame ();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -28,6 +29,17 @@ static class Game {
 	public static BlobbyScript Blob () {
 		BlobbyScript[] Found = Object.FindObjectsOfType<BlobbyScript> ();
 		return Found.Length > 0 ? Found [0] : null;
+	}
+
+	/// <summary>
+	/// The area that the mesh's triangles cover.
+	/// </summary>
+	public static float Covered (Mesh m) {
+		float Sum = 0.0f;
+		for (int I = 0; I < m.triangles.Length; I += 3) {
+			Sum += Mathf.Abs (Util.Area (new List<Vector2> { m.vertices [m.triangles [I]], m.vertices [m.triangles [I + 1]], m.vertices [m.triangles [I + 2]] }));
+		}
+		return Sum;
 	}
 
 	public static T[] All<T> () where T : Component {

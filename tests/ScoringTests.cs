@@ -50,11 +50,7 @@ public class ScoringTests {
 		Scene S = Game.Round ();
 		List<Shapes.Shape> All = Shapes.GetSimple ().Concat (Shapes.GetComplicated ()).Concat (Shapes.GetGeographic ()).ToList ();
 		foreach (Shapes.Shape Shape in All) {
-			Mesh M = TargetMesh (S);
-			float Covered = 0.0f;
-			for (int I = 0; I < M.triangles.Length; I += 3) {
-				Covered += Mathf.Abs (Util.Area (new List<Vector2> { M.vertices [M.triangles [I]], M.vertices [M.triangles [I + 1]], M.vertices [M.triangles [I + 2]] }));
-			}
+			float Covered = Game.Covered (TargetMesh (S));
 			Assert.True (Mathf.Abs (Covered - 1.0f) < 1e-3f, Shape.Name + " covers " + Covered);
 			S.ModeManager.SS.UpdateScores (new List<Vector2> ());
 		}

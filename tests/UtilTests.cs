@@ -62,11 +62,7 @@ public class UtilTests {
 		Assert.Equal (Arrow.Count, M.vertices.Length);
 		Assert.Equal (new Vector3 (-1, -1, 0), M.vertices [0]);
 		Assert.Equal (3 * (Arrow.Count - 2), M.triangles.Length);
-		float Covered = 0.0f;
-		for (int I = 0; I < M.triangles.Length; I += 3) {
-			Covered += Mathf.Abs (Util.Area (new List<Vector2> { M.vertices [M.triangles [I]], M.vertices [M.triangles [I + 1]], M.vertices [M.triangles [I + 2]] }));
-		}
-		Assert.Equal (Util.Area (Arrow), Covered, 4);
+		Assert.Equal (Util.Area (Arrow), Game.Covered (M), 4);
 
 		List<Vector2> BowTie = new List<Vector2> { V (0, 0), V (1, 1), V (1, 0), V (0, 1) };
 		Assert.ThrowsAny<System.Exception> (() => Util.Triangulator.Triangulate (BowTie, new Mesh (), Vector3.zero));

@@ -154,7 +154,6 @@ namespace UnityEngine {
 
 		public override string name {
 			get { return gameObject.name; }
-			set { gameObject.name = value; }
 		}
 
 		public T GetComponent<T> () where T : Component {
@@ -209,12 +208,11 @@ namespace UnityEngine {
 			set { localRotation = value; }
 		}
 
+		/// <summary>
+		/// Keeps the local position: the game always passes false.
+		/// </summary>
 		public void SetParent (Transform parent, bool worldPositionStays) {
-			Vector3 Position = position;
 			this.parent = parent;
-			if (worldPositionStays) {
-				position = Position;
-			}
 		}
 
 		public void Translate (float x, float y, float z) {

@@ -39,11 +39,8 @@ namespace UnityEngine {
 				}
 			} while (Progress);
 			Broadcast ("FixedUpdate");
-			foreach (GameObject GO in Objects.ToArray ()) {
-				Rigidbody2D RB = GO.activeInHierarchy ? GO.GetComponent<Rigidbody2D> () : null;
-				if (RB != null) {
-					RB.Step (Time.fixedDeltaTime);
-				}
+			foreach (Rigidbody2D RB in Object.FindObjectsOfType<Rigidbody2D> ()) {
+				RB.Step (Time.fixedDeltaTime);
 			}
 			Broadcast ("Update");
 			KeyValuePair<MonoBehaviour, IEnumerator>[] Waiting = Coroutines.ToArray ();
