@@ -65,11 +65,14 @@ public class BlobbyTests {
 		S.Run (1, "Jump");
 		S.Run (1);
 		Assert.True (Body.velocity.y > 10.0f);
-		// Off the ground, and past the cooldown and the touch frames.
+		// Off the ground, past the cooldown and the touch frames, and at rest as at the top of an arc.
 		S.Run (20);
-		Vector2 Before = Body.velocity;
+		Rigidbody2D[] Bodies = Game.All<Rigidbody2D> ();
+		foreach (Rigidbody2D B in Bodies) {
+			B.velocity = Vector2.zero;
+		}
 		S.Run (1, "Jump");
 		S.Run (1);
-		Assert.Equal (Before, Body.velocity);
+		Assert.All (Bodies, B => Assert.Equal (Vector2.zero, B.velocity));
 	}
 }
