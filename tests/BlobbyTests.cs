@@ -61,13 +61,12 @@ public class BlobbyTests {
 	[Fact]
 	public void JumpLiftsTheBlobFromTheGroundButNotInTheAir () {
 		Scene S = Game.Round ();
-		Rigidbody2D Body = Game.All<Rigidbody2D> () [0];
+		Rigidbody2D[] Bodies = Game.All<Rigidbody2D> ();
 		S.Run (1, "Jump");
 		S.Run (1);
-		Assert.True (Body.velocity.y > 10.0f);
+		Assert.True (Bodies [0].velocity.y > 10.0f);
 		// Off the ground, past the cooldown and the touch frames, and at rest as at the top of an arc.
 		S.Run (20);
-		Rigidbody2D[] Bodies = Game.All<Rigidbody2D> ();
 		foreach (Rigidbody2D B in Bodies) {
 			B.velocity = Vector2.zero;
 		}

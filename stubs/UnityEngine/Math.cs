@@ -64,7 +64,7 @@ namespace UnityEngine {
 	/// Kept but never applied: every rotation in the game is the identity.
 	/// </summary>
 	public struct Quaternion {
-		public float x, y, z, w;
+		public float w;
 
 		public static Quaternion identity { get { return new Quaternion { w = 1.0f }; } }
 	}
