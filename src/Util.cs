@@ -77,6 +77,10 @@ public static class Util {
 		while (E < Outline.Count) {
 			Vector2 A = points [Outline [E]];
 			Vector2 B = points [Outline [(E + 1) % Outline.Count]];
+			if ((A - B).sqrMagnitude <= maxEdge * maxEdge) {
+				E++;
+				continue;
+			}
 			int Nearest = -1;
 			float NearestDistance = float.PositiveInfinity;
 			for (int P = 0; P < points.Count; P++) {
@@ -86,7 +90,7 @@ public static class Util {
 					NearestDistance = D;
 				}
 			}
-			if ((A - B).sqrMagnitude > maxEdge * maxEdge && Nearest >= 0 && CanDig (points, Outline, OnOutline, E, Nearest)) {
+			if (Nearest >= 0 && CanDig (points, Outline, OnOutline, E, Nearest)) {
 				// The edge from A to the new point is checked next.
 				Outline.Insert (E + 1, Nearest);
 				OnOutline [Nearest] = true;
@@ -200,10 +204,13 @@ public static class Util {
 				if (Turn < 0.0f) {
 					continue;
 				}
+				if (Turn == 0.0f) {
+					return I;
+				}
 				bool Empty = true;
 				foreach (int J in left) {
 					Vector2 P = outline [J];
-					if (Turn > 0.0f && !Same (P, A) && !Same (P, B) && !Same (P, C) &&
+					if (!Same (P, A) && !Same (P, B) && !Same (P, C) &&
 						Cross (A, B, P) * side >= 0.0f && Cross (B, C, P) * side >= 0.0f && Cross (C, A, P) * side >= 0.0f) {
 						Empty = false;
 						break;

@@ -71,11 +71,7 @@ namespace UnityEngine {
 		/// waits there for the next frame.
 		/// </summary>
 		internal static void StartCoroutine (MonoBehaviour owner, IEnumerator routine) {
-			if (routine.Current is IEnumerator Inner && Inner.MoveNext ()) {
-				Coroutines.Add (new KeyValuePair<MonoBehaviour, IEnumerator> (owner, routine));
-				return;
-			}
-			if (routine.MoveNext ()) {
+			if ((routine.Current is IEnumerator Inner && Inner.MoveNext ()) || routine.MoveNext ()) {
 				Coroutines.Add (new KeyValuePair<MonoBehaviour, IEnumerator> (owner, routine));
 			}
 		}
