@@ -127,11 +127,13 @@ public class BlobbyScript : MonoBehaviour {
 	}
 
 	void FixedUpdate () {
-		//remove joints
-		foreach (Joint J in Joints) {
-			Destroy(J.J);
+		//remove joints, but keep them while Freeze is held
+		if (!Input.GetButton ("Freeze")) {
+			foreach (Joint J in Joints) {
+				Destroy(J.J);
+			}
+			Joints.Clear ();
 		}
-		Joints.Clear ();
 
 		AdjMatrix = new bool[Bubbles.Count, Bubbles.Count];
 

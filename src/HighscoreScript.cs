@@ -74,6 +74,10 @@ public class HighscoreScript : MonoBehaviour {
 		// Overwrites the input field with the request URL.
 		nameInputField.text = highScoreServer.url;
 		yield return highScoreServer;
+		if (!string.IsNullOrEmpty (highScoreServer.error)) {
+			playerHighscoresText.text = "Upload failed: " + highScoreServer.error;
+			yield break;
+		}
 		
 		// download and display highscores
 		StartCoroutine (DownloadThenDisplayHighScore ());
@@ -85,7 +89,7 @@ public class HighscoreScript : MonoBehaviour {
 		WWW highScoreServer = new WWW (highScoreServerDownloadURL);
 		yield return highScoreServer;
 		
-		if (highScoreServer != null) {
+		if (string.IsNullOrEmpty (highScoreServer.error)) {
 			// HIER rein: entfernen des preloader
 			Destroy(loadingElement);
 			
@@ -101,6 +105,8 @@ public class HighscoreScript : MonoBehaviour {
 					output += line [0] + " " + line [1] + "\n";
 				}
 			}
+		} else {
+			output = "Download failed: " + highScoreServer.error;
 		}
 		playerHighscoresText.text = output;
 	}

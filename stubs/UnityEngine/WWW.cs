@@ -33,6 +33,20 @@ namespace UnityEngine {
 			}
 		}
 
+		/// <summary>
+		/// Why the request failed, or null.
+		/// </summary>
+		public string error {
+			get {
+				try {
+					Request.Wait ();
+					return null;
+				} catch (System.AggregateException E) {
+					return E.InnerException.Message;
+				}
+			}
+		}
+
 		public static string EscapeURL (string s) {
 			return WebUtility.UrlEncode (s);
 		}
