@@ -25,11 +25,7 @@ namespace UnityEngine {
 		/// </summary>
 		public string text {
 			get {
-				try {
-					return Request.Result;
-				} catch (System.AggregateException) {
-					return "";
-				}
+				return error == null ? Request.Result : "";
 			}
 		}
 
