@@ -41,7 +41,7 @@ public class HighscoreTests {
 
 	[Fact]
 	public void ARowShowsTheNameAndWholeCentimetres () {
-		HighscoreElementScritpure Row = new GameObject ("Row").AddComponent<HighscoreElementScritpure> ();
+		HighscoreElementScript Row = new GameObject ("Row").AddComponent<HighscoreElementScript> ();
 		Row.nameTextField = new GameObject ("Name").AddComponent<Text> ();
 		Row.scoreTextField = new GameObject ("Score").AddComponent<Text> ();
 		Row.UpdateValues ("Blob", 12.9f);

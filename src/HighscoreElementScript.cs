@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class HighscoreElementScritpure : MonoBehaviour {
+public class HighscoreElementScript : MonoBehaviour {
 
 	public Text nameTextField;
 	public Text scoreTextField;
