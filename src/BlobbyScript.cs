@@ -84,11 +84,11 @@ public class BlobbyScript : MonoBehaviour {
 		// and 25, so neighbours sit about BubbleDistance apart along each ring.
 		for (int Ring = 1; Ring <= 4; Ring++) {
 			float D = BubbleDistance * Ring;
-			int NumSpherel = Mathf.FloorToInt(2 * Mathf.PI * D / BubbleDistance);
+			int NumBubbles = Mathf.FloorToInt(2 * Mathf.PI * D / BubbleDistance);
 			// Random phase per ring so the rings do not line up radially.
 			float Rotation = Random.value;
-			for (int I = 0; I < NumSpherel; I++) {
-				float Alpha = 2.0f * Mathf.PI * (I + Rotation) / NumSpherel;
+			for (int I = 0; I < NumBubbles; I++) {
+				float Alpha = 2.0f * Mathf.PI * (I + Rotation) / NumBubbles;
 				Vector2 Delta = D * new Vector2 (Mathf.Cos (Alpha), Mathf.Sin (Alpha));
 				Bubble B = new Bubble ();
 				B.GO = (GameObject)Object.Instantiate (
@@ -114,12 +114,12 @@ public class BlobbyScript : MonoBehaviour {
 
 	void Update () {
 		if (Input.GetButtonDown ("Freeze") && (this.SS != null)) {
-			List<Vector2> Ripped = new List<Vector2> ();
+			List<Vector2> Outline = new List<Vector2> ();
 			foreach (int I in Hull) {
-				Ripped.Add (Bubbles[I].Position);
+				Outline.Add (Bubbles[I].Position);
 			}
-			Ripped = Util.BlowUp (Ripped, BlowUpAmount);
-			this.SS.UpdateScores (Ripped);
+			Outline = Util.BlowUp (Outline, BlowUpAmount);
+			this.SS.UpdateScores (Outline);
 		}
 		if (Input.GetButtonDown ("Jump")) {
 			WantsToJump = true;
@@ -179,7 +179,7 @@ public class BlobbyScript : MonoBehaviour {
 			}
 		}
 
-		// braid-agnostics subblotzen
+		// label connected components
 		int[] componentLabels = new int[Bubbles.Count];
 		List<int> componentCount = new List<int> ();
 		List<bool> componentAlive = new List<bool> ();
@@ -401,7 +401,7 @@ public class BlobbyScript : MonoBehaviour {
 			if (NumTouches > 0) {
 				// Adds 2x up to the averaged contact normal, so jumps always lean upward; e.g. a
 				// flat floor gives straight up.
-				Vector2 NormedJump = (((JumpDir / (float)NumTouches).normalized + 2.0f * Vector2.up).normalized);
+				Vector2 NormedJump = (((JumpDir / NumTouches).normalized + 2.0f * Vector2.up).normalized);
 				// Divided by the step length so the force works like an impulse of 80 per bubble.
 				Vector2 JumpForce = 80.0f * NormedJump /Time.fixedDeltaTime;
 				// apply force
@@ -412,7 +412,7 @@ public class BlobbyScript : MonoBehaviour {
 					Rigidbody2D RB = B.GO.GetComponent<Rigidbody2D> ();
 					// damp velocity along jump direction
 					RB.velocity -= Vector2.Dot (RB.velocity, NormedJump) * NormedJump;
-					B.GO.GetComponent<Rigidbody2D> ().AddForce (JumpForce);
+					RB.AddForce (JumpForce);
 				}
 				RemainingJumpCooldown = JumpCooldown;
 
@@ -422,20 +422,20 @@ public class BlobbyScript : MonoBehaviour {
 		WantsToJump = false;
 
 		//compute convex hull -> concave using lift method, triangluate, done
-		List<Vector2> testHull = new List<Vector2> ();
+		List<Vector2> Positions = new List<Vector2> ();
 		foreach (Bubble B in Bubbles) {
-			testHull.Add (B.Position);
+			Positions.Add (B.Position);
 		}
 		// The hull covers all bubbles, ripped ones too.
-		Hull = Util.MakeHullConcave (testHull, Util.ConvexHull (testHull), 0.8f);
+		Hull = Util.MakeHullConcave (Positions, Util.ConvexHull (Positions), 0.8f);
 
 		try {
-			List<Vector2> realHullNoRippedYo = new List<Vector2> ();
+			List<Vector2> Outline = new List<Vector2> ();
 			foreach (int I in Hull) {
-				realHullNoRippedYo.Add (Bubbles [I].Position);
+				Outline.Add (Bubbles [I].Position);
 			}
-			realHullNoRippedYo = Util.BlowUp (realHullNoRippedYo, BlowUpAmount);
-			Util.Triangulator.Triangulate (realHullNoRippedYo, bubbleMesh, this.gameObject.transform.position);
+			Outline = Util.BlowUp (Outline, BlowUpAmount);
+			Util.Triangulator.Triangulate (Outline, bubbleMesh, this.gameObject.transform.position);
 		}
 		catch (System.Exception) {
 			Debug.Log ("SUP");
@@ -459,7 +459,6 @@ public class BlobbyScript : MonoBehaviour {
 	}
 
 
-	// new PositionUPdate
 	private void UpdatePosition() {
 		Vector2 Agg = Vector2.zero;
 		int Count = 0;
@@ -473,7 +472,7 @@ public class BlobbyScript : MonoBehaviour {
 		if (Count == 0) {
 			return;
 		}
-		this.transform.position = (Vector3)(Agg/(float)Count);
+		this.transform.position = Agg/Count;
 	}
 			
 	private bool frozenState;
