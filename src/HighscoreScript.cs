@@ -36,9 +36,9 @@ public class HighscoreScript : MonoBehaviour {
 	}
 
 	public void DisplayHighScore(){
-		int bla = MMS.SS.GetTotalScore ();
+		int score = MMS.SS.GetTotalScore ();
 		string info = System.Uri.EscapeUriString (MMS.SS.GetData ());
-		playerHighscoreText.text = "Your Score: "+bla+string.Empty;
+		playerHighscoreText.text = "Your Score: "+score+string.Empty;
 		
 		// The name is kept in a static field, so after the first entry later rounds upload at once
 		// and skip the input.
@@ -51,12 +51,11 @@ public class HighscoreScript : MonoBehaviour {
 			okButton.gameObject.SetActive(false);
 			restartButton.gameObject.SetActive(true);
 			
-			string text = username_static;
 			playerHighscoreText.enabled = true;
 			playerHighscoresText.enabled = true;
 			
 			// upload
-			StartCoroutine(UploadHighScore(text,bla.ToString(),info));
+			StartCoroutine(UploadHighScore(username_static,score.ToString(),info));
 		}
 	}
 
@@ -70,7 +69,7 @@ public class HighscoreScript : MonoBehaviour {
 			info = "{}";
 		}
 		// The name is escaped here; info was escaped by the caller and score is a plain integer.
-		WWW highScoreServer = new WWW (highScoreServerBaseURL + "highscore.php?" + "cmd=set"+ highScoreServerParamPlayerName + WWW.EscapeURL (name) + highScoreServerParamScore + score+highScoreServerParamInfo+info);
+		WWW highScoreServer = new WWW (highScoreServerUploadURL + highScoreServerParamPlayerName + WWW.EscapeURL (name) + highScoreServerParamScore + score+highScoreServerParamInfo+info);
 		// Overwrites the input field with the request URL.
 		nameInputField.text = highScoreServer.url;
 		yield return highScoreServer;
@@ -90,7 +89,6 @@ public class HighscoreScript : MonoBehaviour {
 		yield return highScoreServer;
 		
 		if (string.IsNullOrEmpty (highScoreServer.error)) {
-			// HIER rein: entfernen des preloader
 			Destroy(loadingElement);
 			
 			// Response format: line 1 holds a tab-separated count in its second field; each entry
