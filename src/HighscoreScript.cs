@@ -22,7 +22,6 @@ public class HighscoreScript : MonoBehaviour {
 	public static int CurrentUserScore = 0;
 
 	// high score server stuff
-	private const string highScoreServerBaseURL = "http://highscores.example/misc/ld/35/";
 	private const string highScoreServerDownloadURL = "http://highscores.example/misc/ld/35/highscore.php?cmd=get&offset=0";
 	private const string highScoreServerUploadURL = "http://highscores.example/misc/ld/35/highscore.php?cmd=set";
 	private const string highScoreServerParamPlayerName = "&playername=";
